@@ -9,7 +9,7 @@ public static class Scene
 {
     public static void Load()
     {
-        GameObject.scene = new System.Collections.Generic.List<GameObject>();
+        GameObject.scene.Clear();
 
         GameObject room = new GameObject("Room");
         room.AddComponent<Renderer>();

@@ -9,11 +9,11 @@ namespace UnityEngine
 {
     public struct Color
     {
-        public float r, g, b, a;
+        public float r, g, b;
 
         public Color(float r, float g, float b)
         {
-            this.r = r; this.g = g; this.b = b; a = 1;
+            this.r = r; this.g = g; this.b = b;
         }
 
         public static Color red { get { return new Color(1, 0, 0); } }
@@ -22,7 +22,7 @@ namespace UnityEngine
 
         public override string ToString()
         {
-            return "RGBA(" + r + ", " + g + ", " + b + ", " + a + ")";
+            return "RGB(" + r + ", " + g + ", " + b + ")";
         }
     }
 
@@ -60,7 +60,7 @@ namespace UnityEngine
         // Calls each behaviour's own Start once, as the engine does before the first frame.
         public static void StartAll()
         {
-            foreach (GameObject o in scene.ToList())
+            foreach (GameObject o in scene)
                 foreach (MonoBehaviour behaviour in o.components.OfType<MonoBehaviour>())
                     behaviour.GetType().GetMethod("Start", BindingFlags.Instance | BindingFlags.NonPublic)?.Invoke(behaviour, null);
         }
@@ -104,7 +104,7 @@ namespace UnityEngine.UI
 
         public void Invoke()
         {
-            foreach (Action call in listeners.ToList())
+            foreach (Action call in listeners)
                 call();
         }
     }
