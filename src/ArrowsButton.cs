@@ -37,8 +37,6 @@ public class ArrowsButton : MonoBehaviour
 
     public void Arrow()
     {
-        int indexRoom = roomManager.viewIndex;
-
         // The setter adds direction to the view index rather than storing it.
         roomManager.viewIndex = direction;
 
@@ -49,8 +47,6 @@ public class ArrowsButton : MonoBehaviour
 
     public void NProom()
     {
-        int indexRoom = roomManager.roomIndex;
-
         // Changing room can also pull the view index back to fit the new room.
         roomManager.roomIndex = direction;
         
